@@ -1,0 +1,64 @@
+ using System;
+using System.IO;
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.LightSwitch.Threading;
+using System.Runtime.InteropServices.Automation;
+
+namespace LightSwitchApplication
+{
+    public class Helper
+    {
+        //
+        // Summary:
+        //     Word Document.
+        public const string BinaryWordDocument = "Word Binary Documents (*.doc)|*.doc";
+        //
+        // Summary:
+        //     Word Document.
+        public const string WordDocument = "Word Documents (*.docx)|*.docx";
+        //
+        // Summary:
+        //     Excel Workbook.
+        public const string BinaryExcelWorksheets = "Excel Binary Worksheets (*.xls)|*.xls";
+        //
+        // Summary:
+        //     Excel Workbook.
+        public const string ExcelWorksheets = "Excel Worksheets (*.xlsx)|*.xlsx";
+
+        public static void ShowSaveDialog(EventHandler eventHandler)
+        {
+            Stream stream = null;
+            const string filter = ExcelWorksheets;
+            Dispatchers.Main.Invoke(() =>
+            {
+                if (AutomationFactory.IsAvailable)
+                {
+                    SaveFileDialog dialog = new SaveFileDialog();
+                    dialog.Filter = filter;
+                    bool? result = dialog.ShowDialog();
+                    if (result != null && result.Value == true)
+                        stream = dialog.OpenFile();
+                    eventHandler.Invoke(stream, new EventArgs());
+                }
+                else
+                {
+                    SaveFileWindow saveFileWindow = new SaveFileWindow();
+                    saveFileWindow.Filter = filter;
+                    saveFileWindow.Closed += eventHandler;
+                    saveFileWindow.Show();
+                }
+            });
+        }
+
+        public static void ShowSuccessDialog()
+        {
+            Dispatchers.Main.BeginInvoke(
+                () =>
+                {
+                    MessageBox.Show("Document has been successfully Saved", "Information", MessageBoxButton.OK);
+                });
+        }
+    }
+
+}
