@@ -1267,5 +1267,184 @@ namespace LightSwitchApplication.Implementation
         }
     }
 
+    /// <summary>
+    /// No Documentation Found.
+    /// </summary>
+    [Serializable()]
+    [GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
+    [DebuggerNonUserCode()]
+    [DataContract(IsReference=true)]
+    [EdmEntityType(NamespaceName="LightSwitchApplication", Name="Employee")]
+    public class Employee : EntityObject, LightSwitchApplication.Employee.DetailsClass.IImplementation, IEntityImplementation
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new Employee object.
+        /// </summary>
+        /// <param name="id">Initial value of Id.</param>
+        /// <param name="name">Initial value of Name.</param>
+        /// <param name="rowVersion">Initial value of RowVersion.</param>
+        public static Employee CreateEmployee(int id, string name, byte[] rowVersion)
+        {
+            Employee employee = new Employee();
+            employee.Id = id;
+            employee.Name = name;
+            employee.RowVersion = rowVersion;
+            return employee;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        /// <summary>
+        /// No Documentation Found.
+        /// </summary>
+        [DataMember()]
+        [EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        public int Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                if (_Id != value)
+                {
+                    this.ReportPropertyChanging("Id");
+                    _Id = value;
+                    this.ReportPropertyChanged("Id");
+                }
+            }
+        }
+        private int _Id;
+    
+        /// <summary>
+        /// No Documentation Found.
+        /// </summary>
+        [DataMember()]
+        [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
+        public string Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Name");
+                _Name = value;
+                this.ReportPropertyChanged("Name");
+            }
+        }
+        private string _Name;
+    
+        /// <summary>
+        /// No Documentation Found.
+        /// </summary>
+        [DataMember()]
+        [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
+        public string Email
+        {
+            get
+            {
+                return _Email;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Email");
+                _Email = value;
+                this.ReportPropertyChanged("Email");
+            }
+        }
+        private string _Email;
+    
+        /// <summary>
+        /// No Documentation Found.
+        /// </summary>
+        [DataMember()]
+        [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
+        public byte[] RowVersion
+        {
+            get
+            {
+                return StructuralObject.GetValidValue(_RowVersion);
+            }
+            set
+            {
+                this.ReportPropertyChanging("RowVersion");
+                _RowVersion = value;
+                this.ReportPropertyChanged("RowVersion");
+            }
+        }
+        private byte[] _RowVersion;
+
+        #endregion
+
+        #region Navigation Properties
+
+        /// <summary>
+        /// No Documentation Found.
+        /// </summary>
+        [XmlIgnore()]
+        [SoapIgnore()]
+        [DataMember()]
+        [EdmRelationshipNavigationProperty("LightSwitchApplication", "Appointment_Employee", "Appointment")]
+        public EntityCollection<Appointment> Appointments
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Appointment>("LightSwitchApplication.Appointment_Employee", "Appointment");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Appointment>("LightSwitchApplication.Appointment_Employee", "Appointment", value);
+                }
+            }
+        }
+        /// <summary>No Documentation Found.</summary>
+        global::System.Collections.IEnumerable LightSwitchApplication.Employee.DetailsClass.IImplementation.Appointments
+        {
+            get { return this.Appointments; }
+        }
+
+        #endregion
+
+        #region IEntityImplementation Members
+
+        private IEntityImplementationHost __host;
+
+        /// <summary>No Documentation Found.</summary>
+        IEntityImplementationHost IEntityImplementation.Host
+        {
+            get { return this.__host; }
+        }
+
+        /// <summary>No Documentation Found.</summary>
+        void IEntityImplementation.Initialize(IEntityImplementationHost host)
+        {
+            this.__host = host;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// This method is called when any property on Employee changes.
+        /// </summary>
+        /// <param name="propertyName">The name of the property that changed.</param>
+        protected override void OnPropertyChanged(string propertyName)
+        {
+            base.OnPropertyChanged(propertyName);
+            if ((this.__host != null))
+            {
+                this.__host.RaisePropertyChanged(propertyName);
+            }
+        }
+    }
+
     #endregion
 }

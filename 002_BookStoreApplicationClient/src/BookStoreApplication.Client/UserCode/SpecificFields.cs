@@ -1,13 +1,10 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 using System.IO;
 using System.IO.IsolatedStorage;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Framework;
 using Syncfusion.LightSwitch.Extension.XlsIO;
 
 namespace LightSwitchApplication

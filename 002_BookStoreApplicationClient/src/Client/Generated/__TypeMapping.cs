@@ -1,10 +1,7 @@
 using System;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Extensions;
 using Microsoft.LightSwitch.Client;
-using Microsoft.LightSwitch.Client.Extensions;
 #region Additional Namespaces
 #endregion
 namespace LightSwitchApplication.Implementation {

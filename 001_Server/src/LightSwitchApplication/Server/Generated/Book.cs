@@ -1128,7 +1128,6 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
         /// The implementation for Book.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
-        [System.Diagnostics.DebuggerNonUserCode()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
         {

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Media.Animation;
 using System.Xml.Serialization;
 using Microsoft.LightSwitch.ClientGenerated.Implementation;
 using CodeDom = System.CodeDom;

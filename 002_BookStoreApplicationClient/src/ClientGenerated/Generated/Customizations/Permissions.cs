@@ -1,6 +1,5 @@
 using LightSwitchApplication;
 using Microsoft.LightSwitch;
-using Microsoft.LightSwitch.Security;
 using System.Collections.ObjectModel;
 
 namespace LightSwitchApplication

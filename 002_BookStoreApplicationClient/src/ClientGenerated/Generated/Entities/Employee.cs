@@ -10,8 +10,6 @@ using System.ComponentModel;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework;
-using Microsoft.LightSwitch.Details.Model;
-using Microsoft.LightSwitch.Details.Model.Base;
 using Microsoft.LightSwitch.Internal;
 
 namespace LightSwitchApplication

@@ -1,17 +1,8 @@
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
 using Microsoft.LightSwitch.Client;
-using Microsoft.LightSwitch.Client.Implementation;
-using Microsoft.LightSwitch.Client.Internal;
-using Microsoft.LightSwitch.Client.Internal.Syndication;
-using Microsoft.LightSwitch.Client.Rpc;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Model;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Implementation;
-using Microsoft.LightSwitch.Presentation.Internal;
-using Microsoft.LightSwitch.Runtime;
-using Microsoft.LightSwitch.Runtime.Implementation;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;

@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Extensions;
 
 namespace LightSwitchApplication
 {
