@@ -63,7 +63,11 @@ namespace BookStore.Tests
             }
             using (S.DataWorkspace workspace = S.Application.Current.CreateDataWorkspace())
             {
-                Assert.Equal(2, workspace.ApplicationData.Appointments.Single().MsgSequence);
+                S.Appointment appointment = workspace.ApplicationData.Appointments.Single();
+                Assert.Equal(2, appointment.MsgSequence);
+                appointment.Subject = "Reading";
+                workspace.ApplicationData.SaveChanges();
+                Assert.Equal(3, appointment.MsgSequence);
             }
         }
 

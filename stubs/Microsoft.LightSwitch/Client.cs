@@ -36,10 +36,7 @@ namespace Microsoft.LightSwitch.Client
         IScreenDetails Details { get; }
     }
 
-    public interface IVisualCollection : IEnumerable
-    {
-        int Count { get; }
-    }
+    public interface IVisualCollection : IEnumerable { }
 
     public interface IClientApplication : IModule
     {
@@ -122,16 +119,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
-    public sealed class ApplicationCommand<TApplication, TDetails> : IDetailsCommand
+    /// <summary>A command of application or screen details: it runs the executable object that its entry creates.</summary>
+    public abstract class DetailsCommand<TDetails> : IDetailsCommand
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private ApplicationCommand(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
+        private TDetails details;
+        private CommandEntry entry;
 
         public string Name { get { return this.entry.Name; } }
 
@@ -140,11 +132,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             this.entry.CreateExecutableObject(this.details).Execute();
         }
 
-        public struct Data { }
-
-        public sealed class Entry : IDetailsEntry
+        public abstract class CommandEntry : IDetailsEntry
         {
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject)
+            protected CommandEntry(string name, Func<TDetails, IExecutable> createExecutableObject)
             {
                 this.Name = name;
                 this.CreateExecutableObject = createExecutableObject;
@@ -153,34 +143,29 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
             public string Name { get; private set; }
             internal Func<TDetails, IExecutable> CreateExecutableObject { get; private set; }
-            public object CreateItem(object details) { return new ApplicationCommand<TApplication, TDetails>((TDetails)details, this); }
+            public abstract object CreateItem(object details);
+
+            protected TCommand Create<TCommand>(object details) where TCommand : DetailsCommand<TDetails>, new()
+            {
+                return new TCommand { details = (TDetails)details, entry = this };
+            }
         }
     }
-}
 
-namespace Microsoft.LightSwitch.Details.Framework
-{
-    public sealed class ApplicationMethod<TApplication, TDetails> : IApplicationMethod
+    /// <summary>A method of application or screen details: each invocation checks its rule, then runs its body.</summary>
+    public abstract class DetailsMethod<TOwner, TDetails>
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
+        private TDetails details;
+        private MethodEntry entry;
 
-        private ApplicationMethod(TDetails details, Entry entry)
+        public MethodInvocation<TOwner, TDetails> CreateInvocation(params object[] args)
         {
-            this.details = details;
-            this.entry = entry;
+            return new MethodInvocation<TOwner, TDetails>(this.details, this.entry.Name, args, this.entry.CanInvoke, this.entry.InvokeMethod);
         }
 
-        public IExecutable CreateInvocation(params object[] args)
+        public abstract class MethodEntry : IDetailsEntry
         {
-            return new MethodInvocation<TApplication, TDetails>(this.details, this.entry.Name, args, this.entry.CanInvoke, this.entry.InvokeMethod);
-        }
-
-        public struct Data { }
-
-        public sealed class Entry : IDetailsEntry
-        {
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod)
+            protected MethodEntry(string name, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod)
             {
                 this.Name = name;
                 this.CanInvoke = canInvoke;
@@ -191,7 +176,41 @@ namespace Microsoft.LightSwitch.Details.Framework
             public string Name { get; private set; }
             internal Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> CanInvoke { get; private set; }
             internal Action<TDetails, ReadOnlyCollection<object>> InvokeMethod { get; private set; }
-            public object CreateItem(object details) { return new ApplicationMethod<TApplication, TDetails>((TDetails)details, this); }
+            public abstract object CreateItem(object details);
+
+            protected TMethod Create<TMethod>(object details) where TMethod : DetailsMethod<TOwner, TDetails>, new()
+            {
+                return new TMethod { details = (TDetails)details, entry = this };
+            }
+        }
+    }
+
+    public sealed class ApplicationCommand<TApplication, TDetails> : DetailsCommand<TDetails>
+    {
+        public struct Data { }
+
+        public sealed class Entry : CommandEntry
+        {
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, createExecutableObject) { }
+
+            public override object CreateItem(object details) { return this.Create<ApplicationCommand<TApplication, TDetails>>(details); }
+        }
+    }
+}
+
+namespace Microsoft.LightSwitch.Details.Framework
+{
+    public sealed class ApplicationMethod<TApplication, TDetails> : DetailsMethod<TApplication, TDetails>, IApplicationMethod
+    {
+        IExecutable IApplicationMethod.CreateInvocation(params object[] args) { return this.CreateInvocation(args); }
+
+        public struct Data { }
+
+        public sealed class Entry : MethodEntry
+        {
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, canInvoke, invokeMethod) { }
+
+            public override object CreateItem(object details) { return this.Create<ApplicationMethod<TApplication, TDetails>>(details); }
         }
     }
 }
@@ -216,13 +235,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             this.invokeMethod = invokeMethod;
         }
 
-        private Exception Refusal { get { return this.canInvoke(this.details, this.args, new InvalidOperationException("Cannot execute " + this.name + ".")); } }
-
-        public bool CanExecute { get { return this.Refusal == null; } }
-
         public void Execute()
         {
-            Exception refusal = this.Refusal;
+            Exception refusal = this.canInvoke(this.details, this.args, new InvalidOperationException("Cannot execute " + this.name + "."));
             if (refusal != null) throw refusal;
             this.invokeMethod(this.details, this.args);
         }
@@ -423,73 +438,27 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
     }
 
-    public sealed class ScreenCommand<TScreen, TDetails> : IDetailsCommand
+    public sealed class ScreenCommand<TScreen, TDetails> : DetailsCommand<TDetails>
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private ScreenCommand(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public string Name { get { return this.entry.Name; } }
-
-        public void Execute()
-        {
-            this.entry.CreateExecutableObject(this.details).Execute();
-        }
-
         public struct Data { }
 
-        public sealed class Entry : IDetailsEntry
+        public sealed class Entry : CommandEntry
         {
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject)
-            {
-                this.Name = name;
-                this.CreateExecutableObject = createExecutableObject;
-                DetailsEntries<TDetails>.All.Add(this);
-            }
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject) : base(name, createExecutableObject) { }
 
-            public string Name { get; private set; }
-            internal Func<TDetails, IExecutable> CreateExecutableObject { get; private set; }
-            public object CreateItem(object details) { return new ScreenCommand<TScreen, TDetails>((TDetails)details, this); }
+            public override object CreateItem(object details) { return this.Create<ScreenCommand<TScreen, TDetails>>(details); }
         }
     }
 
-    public sealed class ScreenMethod<TScreen, TDetails>
+    public sealed class ScreenMethod<TScreen, TDetails> : DetailsMethod<TScreen, TDetails>
     {
-        private readonly TDetails details;
-        private readonly Entry entry;
-
-        private ScreenMethod(TDetails details, Entry entry)
-        {
-            this.details = details;
-            this.entry = entry;
-        }
-
-        public MethodInvocation<TScreen, TDetails> CreateInvocation(params object[] args)
-        {
-            return new MethodInvocation<TScreen, TDetails>(this.details, this.entry.Name, args, this.entry.CanInvoke, this.entry.InvokeMethod);
-        }
-
         public struct Data { }
 
-        public sealed class Entry : IDetailsEntry
+        public sealed class Entry : MethodEntry
         {
-            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod)
-            {
-                this.Name = name;
-                this.CanInvoke = canInvoke;
-                this.InvokeMethod = invokeMethod;
-                DetailsEntries<TDetails>.All.Add(this);
-            }
+            public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> canInvoke, Action<TDetails, ReadOnlyCollection<object>> invokeMethod) : base(name, canInvoke, invokeMethod) { }
 
-            public string Name { get; private set; }
-            internal Func<TDetails, ReadOnlyCollection<object>, Exception, Exception> CanInvoke { get; private set; }
-            internal Action<TDetails, ReadOnlyCollection<object>> InvokeMethod { get; private set; }
-            public object CreateItem(object details) { return new ScreenMethod<TScreen, TDetails>((TDetails)details, this); }
+            public override object CreateItem(object details) { return this.Create<ScreenMethod<TScreen, TDetails>>(details); }
         }
     }
 }
@@ -526,8 +495,6 @@ namespace Microsoft.LightSwitch.Framework.Client
             this.items = items.ToList();
         }
 
-        public int Count { get { return this.items.Count; } }
-        public TEntity this[int index] { get { return this.items[index]; } }
         public IEnumerator<TEntity> GetEnumerator() { return this.items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return this.GetEnumerator(); }
     }
@@ -542,7 +509,6 @@ namespace Microsoft.LightSwitch.Framework.Client
     {
         protected ClientApplication(IApplicationDefinition applicationDefinition)
         {
-            this.ApplicationDefinition = applicationDefinition;
             Current = (TApplication)(object)this;
             ClientApplication.Running = this;
             this.Details = (TDetails)Activator.CreateInstance(typeof(TDetails));
@@ -553,8 +519,6 @@ namespace Microsoft.LightSwitch.Framework.Client
         }
 
         public static TApplication Current { get; private set; }
-
-        public IApplicationDefinition ApplicationDefinition { get; private set; }
 
         public TDetails Details { get; private set; }
 

@@ -34,14 +34,12 @@ namespace Microsoft.LightSwitch
 
     public interface IExecutable
     {
-        bool CanExecute { get; }
         void Execute();
     }
 
     /// <summary>A query over a data service; it runs when it is executed or enumerated.</summary>
     public interface IDataServiceQueryable : IEnumerable
     {
-        Type ElementType { get; }
         IEnumerable<string> Includes { get; }
         IEnumerable Execute();
     }
@@ -72,7 +70,6 @@ namespace Microsoft.LightSwitch
             if (includes != null) this.includes.AddRange(includes);
         }
 
-        public Type ElementType { get { return typeof(T); } }
         public IEnumerable<string> Includes { get { return this.includes; } }
         public IEnumerable<T> Execute() { return this.executor(this).ToList(); }
         IEnumerable IDataServiceQueryable.Execute() { return this.Execute(); }
@@ -162,10 +159,7 @@ namespace Microsoft.LightSwitch.Model
         string Name { get; }
     }
 
-    public interface IApplicationDefinition
-    {
-        string GetSummaryProperty(string entityTypeName);
-    }
+    public interface IApplicationDefinition { }
 
     public interface IServiceApplicationDefinition : IApplicationDefinition { }
 
@@ -206,11 +200,6 @@ namespace Microsoft.LightSwitch.Model
             }
         }
 
-        public string GetSummaryProperty(string entityTypeName)
-        {
-            lock (summaries) return summaries.TryGetValue(entityTypeName, out string name) ? name : null;
-        }
-
         internal static string SummaryPropertyOf(string entityTypeName)
         {
             lock (summaries) return summaries.TryGetValue(entityTypeName, out string name) ? name : null;
@@ -236,6 +225,5 @@ namespace Microsoft.LightSwitch.Threading
         }
 
         public static IDispatcher Main { get; } = new Dispatcher();
-        public static IDispatcher Application { get; } = new Dispatcher();
     }
 }

@@ -310,24 +310,28 @@ namespace Microsoft.LightSwitch.Details.Framework
 
     public sealed class EntityMethodSet<TEntity, TDetails> : DetailsSet { }
 
-    public abstract class EntityProperty<TDetails> : IEntityProperty
+    /// <summary>A property of an entity's details, made by its entry.</summary>
+    public abstract class EntityProperty<TEntity, TDetails, TEntry> : IEntityProperty where TEntry : IDetailsEntry
     {
         internal TDetails Details;
-        public string Name { get; internal set; }
+        internal TEntry PropertyEntry;
+
+        public string Name { get { return this.PropertyEntry.Name; } }
         public abstract Type PropertyType { get; }
         public abstract object Value { get; }
 
-        internal static TProperty Create<TProperty>(object details, string name) where TProperty : EntityProperty<TDetails>, new()
+        protected TEntity Entity { get { return ((EntityDetails<TEntity, TDetails>)(object)this.Details).Entity; } }
+
+        internal static TProperty Create<TProperty>(object details, TEntry entry) where TProperty : EntityProperty<TEntity, TDetails, TEntry>, new()
         {
-            return new TProperty { Details = (TDetails)details, Name = name };
+            return new TProperty { Details = (TDetails)details, PropertyEntry = entry };
         }
     }
 
-    public sealed class EntityStorageProperty<TEntity, TDetails, TValue> : EntityProperty<TDetails>, IEntityStorageProperty
+    public sealed class EntityStorageProperty<TEntity, TDetails, TValue> : EntityProperty<TEntity, TDetails, EntityStorageProperty<TEntity, TDetails, TValue>.Entry>, IEntityStorageProperty
     {
         public override Type PropertyType { get { return typeof(TValue); } }
-        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(((EntityDetails<TEntity, TDetails>)(object)this.Details).Entity, this.entry); } }
-        private Entry entry;
+        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(this.Entity, this.PropertyEntry); } }
 
         public struct Data { }
 
@@ -348,18 +352,17 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             public string Name { get; private set; }
             public Type ValueType { get { return typeof(TValue); } }
-            public object CreateItem(object details) { var p = Create<EntityStorageProperty<TEntity, TDetails, TValue>>(details, this.Name); p.entry = this; return p; }
+            public object CreateItem(object details) { return Create<EntityStorageProperty<TEntity, TDetails, TValue>>(details, this); }
             internal TValue GetImplementationValue(TDetails details) { return this.getImplementationValue(details); }
             internal void SetImplementationValue(TDetails details, TValue value) { this.setImplementationValue(details, value); }
             internal void OnValueChanged(TEntity entity) { this.onValueChanged(entity); }
         }
     }
 
-    public sealed class EntityReferenceProperty<TEntity, TDetails, TValue> : EntityProperty<TDetails>, IEntityReferenceProperty
+    public sealed class EntityReferenceProperty<TEntity, TDetails, TValue> : EntityProperty<TEntity, TDetails, EntityReferenceProperty<TEntity, TDetails, TValue>.Entry>, IEntityReferenceProperty
     {
         public override Type PropertyType { get { return typeof(TValue); } }
-        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(((EntityDetails<TEntity, TDetails>)(object)this.Details).Entity, this.entry); } }
-        private Entry entry;
+        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(this.Entity, this.PropertyEntry); } }
 
         public struct Data { }
 
@@ -382,7 +385,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             public string Name { get; private set; }
             public Type ValueType { get { return typeof(TValue); } }
-            public object CreateItem(object details) { var p = Create<EntityReferenceProperty<TEntity, TDetails, TValue>>(details, this.Name); p.entry = this; return p; }
+            public object CreateItem(object details) { return Create<EntityReferenceProperty<TEntity, TDetails, TValue>>(details, this); }
             internal Internal.IEntityImplementation GetCoreImplementationValue(TDetails details) { return this.getCoreImplementationValue(details); }
             internal TValue GetImplementationValue(TDetails details) { return this.getImplementationValue(details); }
             internal void SetImplementationValue(TDetails details, TValue value) { this.setImplementationValue(details, value); }
@@ -390,11 +393,10 @@ namespace Microsoft.LightSwitch.Details.Framework
         }
     }
 
-    public sealed class EntityCollectionProperty<TEntity, TDetails, TValue> : EntityProperty<TDetails>, IEntityCollectionProperty
+    public sealed class EntityCollectionProperty<TEntity, TDetails, TValue> : EntityProperty<TEntity, TDetails, EntityCollectionProperty<TEntity, TDetails, TValue>.Entry>, IEntityCollectionProperty
     {
         public override Type PropertyType { get { return typeof(EntityCollection<TValue>); } }
-        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(((EntityDetails<TEntity, TDetails>)(object)this.Details).Entity, this.entry); } }
-        private Entry entry;
+        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(this.Entity, this.PropertyEntry); } }
 
         public struct Data { }
 
@@ -413,17 +415,16 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             public string Name { get; private set; }
             public Type ValueType { get { return typeof(TValue); } }
-            public object CreateItem(object details) { var p = Create<EntityCollectionProperty<TEntity, TDetails, TValue>>(details, this.Name); p.entry = this; return p; }
+            public object CreateItem(object details) { return Create<EntityCollectionProperty<TEntity, TDetails, TValue>>(details, this); }
             internal IEnumerable<TValue> GetReferencedEntities(TDetails details) { return this.getReferencedEntities(details); }
             internal IEnumerable GetEntityCollection(TDetails details) { return this.getEntityCollection(details); }
         }
     }
 
-    public sealed class EntityComputedProperty<TEntity, TDetails, TValue> : EntityProperty<TDetails>, IEntityComputedProperty
+    public sealed class EntityComputedProperty<TEntity, TDetails, TValue> : EntityProperty<TEntity, TDetails, EntityComputedProperty<TEntity, TDetails, TValue>.Entry>, IEntityComputedProperty
     {
         public override Type PropertyType { get { return typeof(TValue); } }
-        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(((EntityDetails<TEntity, TDetails>)(object)this.Details).Entity, this.entry); } }
-        private Entry entry;
+        public override object Value { get { return EntityDetails<TEntity, TDetails>.GetValue(this.Entity, this.PropertyEntry); } }
 
         public struct Data { }
 
@@ -440,7 +441,7 @@ namespace Microsoft.LightSwitch.Details.Framework
 
             public string Name { get; private set; }
             public Type ValueType { get { return typeof(TValue); } }
-            public object CreateItem(object details) { var p = Create<EntityComputedProperty<TEntity, TDetails, TValue>>(details, this.Name); p.entry = this; return p; }
+            public object CreateItem(object details) { return Create<EntityComputedProperty<TEntity, TDetails, TValue>>(details, this); }
             internal TValue ComputeValue(TEntity entity) { return this.computeValue(entity); }
         }
     }
@@ -547,7 +548,6 @@ namespace Microsoft.LightSwitch.Framework
             return new DataServiceQuery<TEntity>(q => this.DataService.QueryEntitySet(this, q.Includes));
         }
 
-        public Type ElementType { get { return typeof(TEntity); } }
         public IEnumerable<string> Includes { get { return Enumerable.Empty<string>(); } }
         public IEnumerable<TEntity> Execute() { return this.GetQuery().Execute(); }
         IEnumerable IDataServiceQueryable.Execute() { return this.Execute(); }

@@ -28,7 +28,7 @@ namespace Microsoft.LightSwitch.Hosting
             application = factory.CreateApplication(definition, Dispatchers.Main);
             foreach (IModuleFactory moduleFactory in container.GetExportedValues<IModuleFactory>())
             {
-                moduleFactory.GetModule(new ModuleDefinition(serverAssembly.GetName().Name));
+                moduleFactory.GetModule(ModuleOf(moduleFactory));
             }
             return application;
         }
@@ -46,6 +46,11 @@ namespace Microsoft.LightSwitch.Hosting
                 var dataService = (Framework.Server.IServerDataService)dataWorkspace.GetType().GetProperty(dataServiceName).GetValue(dataWorkspace);
                 return dataService.ExecuteForClient(queryName, args, includes);
             }
+        }
+
+        internal static IModuleDefinition ModuleOf(IModuleFactory moduleFactory)
+        {
+            return new ModuleDefinition(moduleFactory.GetType().GetCustomAttribute<Framework.Base.ModuleFactoryAttribute>().ModuleName);
         }
 
         private static T Started<T>(T part)
@@ -67,7 +72,7 @@ namespace Microsoft.LightSwitch.Hosting
             IClientApplication application = container.GetExportedValue<IClientApplicationFactory>().CreateApplication(definition);
             foreach (IModuleFactory moduleFactory in container.GetExportedValues<IModuleFactory>())
             {
-                moduleFactory.GetModule(new ModuleDefinition(clientAssembly.GetName().Name));
+                moduleFactory.GetModule(ServerHost.ModuleOf(moduleFactory));
             }
             return application;
         }

@@ -84,12 +84,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     {
         protected ServerApplication(IServiceApplicationDefinition applicationDefinition, IDispatcher logicDispatcher)
         {
-            this.ApplicationDefinition = applicationDefinition;
-            this.LogicDispatcher = logicDispatcher;
         }
-
-        public IServiceApplicationDefinition ApplicationDefinition { get; private set; }
-        public IDispatcher LogicDispatcher { get; private set; }
 
         public IDataWorkspace CreateDataWorkspace()
         {
