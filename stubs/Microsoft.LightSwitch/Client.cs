@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
 using Microsoft.LightSwitch.Client;
-using Microsoft.LightSwitch.Details;
 using Microsoft.LightSwitch.Details.Client;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework.Client;

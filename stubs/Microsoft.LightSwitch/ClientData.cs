@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.LightSwitch.Details.Framework.Base;
-using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Hosting;
 using Microsoft.LightSwitch.Internal;
 

@@ -94,7 +94,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     public abstract class EntityDetails<TEntity, TDetails> : DetailsBase, IEntityDetails, IEntityImplementationHost, IDataServiceOwner
     {
         private static readonly List<IEntityPropertyEntry> propertyEntries = new List<IEntityPropertyEntry>();
-        private static Entry entry;
         private IEntityImplementation implementation;
 
         public TEntity Entity { get; private set; }
@@ -149,7 +148,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return ((EntityObject<TEntity, TDetails>)(object)entity).details;
         }
 
-        private static IEntityImplementation ImplementationOf(object entity)
+        internal static IEntityImplementation ImplementationOf(object entity)
         {
             return entity == null ? null : ((IEntityImplementationOwner)entity).Implementation;
         }
@@ -225,11 +224,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return property.GetEntityCollection((TDetails)(object)this).Cast<IEntityImplementation>().Select(i => (TValue)type.Wrap(set, i)).ToList();
         }
 
-        internal void SetReference<TImplementation>(TImplementation implementation, Action<TImplementation, IEntityImplementation> setter, object value)
-        {
-            setter(implementation, ImplementationOf(value));
-        }
-
         public class Entry : IEntityType
         {
             private readonly Func<EntitySet<TEntity>, TEntity> createNew;
@@ -238,7 +232,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             {
                 this.createNew = createNew;
                 this.Created = created;
-                entry = this;
                 EntityTypes.Register(typeof(TEntity), this);
             }
 
@@ -289,7 +282,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public void SetImplementationValue<TValue, TValueDetails>(EntityReferenceProperty<TEntity, TDetails, TValue>.Entry property, ref EntityReferenceProperty<TEntity, TDetails, TValue>.Data data, Action<TImplementation, IEntityImplementation> setter, TValue value)
         {
-            this.SetReference(this.ImplementationEntity, setter, value);
+            setter(this.ImplementationEntity, ImplementationOf(value));
         }
     }
 

@@ -11,7 +11,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Microsoft.LightSwitch.Details.Framework.Base;
 using Microsoft.LightSwitch.Details.Framework.Server;
-using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Internal;
 using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Server;
@@ -339,8 +338,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
         {
             TService s = (TService)service;
             TEntity entity = EntityOf(s, implementation);
-            Func<TService, bool> allowed = state == EntityState.Added ? this.canInsert : state == EntityState.Modified ? this.canUpdate : this.canDelete;
-            if (!allowed(s)) throw new UnauthorizedAccessException("Cannot " + state.ToString().ToLowerInvariant().TrimEnd('d', 'e') + " in " + this.Name + ".");
+            bool allowed = state == EntityState.Added ? this.canInsert(s) : state == EntityState.Modified ? this.canUpdate(s) : this.canDelete(s);
+            if (!allowed) throw new UnauthorizedAccessException("The " + this.Name + " entity set does not allow this change: " + state + ".");
             if (state != EntityState.Deleted) this.validate(s, entity, new EntitySetValidationResultsBuilder());
             (state == EntityState.Added ? this.inserting : state == EntityState.Modified ? this.updating : this.deleting)(s, entity);
         }
