@@ -51,12 +51,14 @@ namespace BookStore.Tests
             using (var workbook = new XLWorkbook(this.path))
             {
                 IXLWorksheet sheet = workbook.Worksheet(1);
+                Assert.Equal("Sheet1", sheet.Name);
                 Assert.Equal(new[] { "Id", "Title", "Description", "FrontCoverThumbnail", "PublicationDate", "Price", "Category", "RowVersion", "Author", "" }, Row(sheet, 1, 1, 10));
                 Assert.Equal(new[] { "COM+ Programming", "LightSwitch Succinctly", "Visual Studio LightSwitch", "" }, Enumerable.Range(2, 4).Select(r => sheet.Cell(r, 2).GetString()));
                 Assert.Equal("Massi, Beth", sheet.Cell(2, 9).GetString());
                 Assert.Equal(12.5, sheet.Cell(2, 6).GetDouble());
                 Assert.Single(sheet.Pictures);
             }
+            Assert.Contains("FileTextBox=\"" + Path.GetFileName(this.path) + "\"", this.console.ToString());
             Assert.Contains("Information: Document has been successfully Saved", this.console.ToString());
         }
 
