@@ -237,9 +237,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
             internal Action<TEntity> Created { get; private set; }
 
+            private Type implementationInterface;
+
             public Type ImplementationInterface
             {
-                get { return ((EntityDetails<TEntity, TDetails>)Activator.CreateInstance(typeof(TDetails))).ImplementationInterface; }
+                get { return this.implementationInterface ??= ((EntityDetails<TEntity, TDetails>)Activator.CreateInstance(typeof(TDetails))).ImplementationInterface; }
             }
 
             public IList<IEntityPropertyEntry> Properties { get { return propertyEntries; } }
