@@ -84,9 +84,10 @@ namespace BookStore.Tests
             {
                 IXLWorksheet sheet = workbook.Worksheet("TestExport");
                 Assert.Equal("", sheet.Cell(2, 2).GetString());
-                Assert.Equal(new[] { "", "Book Title", "Author Name", "Publication Date", "CoverImage", "" }, Row(sheet, 3, 1, 6));
-                Assert.Equal(new[] { "COM+ PROGRAMMING", "Massi, Beth", string.Format("{0:d}", new DateTime(2011, 7, 26)) }, Row(sheet, 4, 2, 3));
-                Assert.Equal("E6", sheet.Pictures.Single().TopLeftCell.Address.ToString());
+                Assert.Equal(new[] { "", "Book Title", "Author Name", "Category", "Rate", "Publication Date", "CoverImage", "" }, Row(sheet, 3, 1, 8));
+                Assert.Equal(new[] { "COM+ PROGRAMMING", "Massi, Beth", "COM+", string.Format("{0:c}", 12.5m), string.Format("{0:d}", new DateTime(2011, 7, 26)) }, Row(sheet, 4, 2, 5));
+                Assert.Equal("LightSwitch", sheet.Cell(5, 4).GetString());
+                Assert.Equal("G6", sheet.Pictures.Single().TopLeftCell.Address.ToString());
             }
         }
 

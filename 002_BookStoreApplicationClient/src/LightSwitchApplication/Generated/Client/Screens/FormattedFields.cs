@@ -88,8 +88,6 @@ namespace LightSwitchApplication
 
             // Specify column mapping - to specify what data columns should be exported including the formatting for each
             options.Mappings = columnMappings;
-            options.Mappings.Remove(options.Mappings[2]);
-            options.Mappings.RemoveAt(2);
 
             // Perform the export
             using (stream)
