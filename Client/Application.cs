@@ -322,8 +322,8 @@ namespace LightSwitchApplication
                     LightSwitchApplication.Application.DetailsClass d,
                     global::System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool br = false;
-                    if (!br)
+                    bool handled = false;
+                    if (!handled)
                     {
                         d.ShowScreen("LightSwitchApplication:FormattedFields", () => global::LightSwitchApplication.FormattedFields.CreateInstance(), args);
                     }
@@ -351,8 +351,8 @@ namespace LightSwitchApplication
                     LightSwitchApplication.Application.DetailsClass d,
                     global::System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool br = false;
-                    if (!br)
+                    bool handled = false;
+                    if (!handled)
                     {
                         d.ShowScreen("LightSwitchApplication:Simple", () => global::LightSwitchApplication.Simple.CreateInstance(), args);
                     }
@@ -380,8 +380,8 @@ namespace LightSwitchApplication
                     LightSwitchApplication.Application.DetailsClass d,
                     global::System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool br = false;
-                    if (!br)
+                    bool handled = false;
+                    if (!handled)
                     {
                         d.ShowScreen("LightSwitchApplication:SpecificFields", () => global::LightSwitchApplication.SpecificFields.CreateInstance(), args);
                     }

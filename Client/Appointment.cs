@@ -212,7 +212,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var d0 = Appointment.DetailsClass.PropertySetProperties.Id;
+                var initializeEntry = Appointment.DetailsClass.PropertySetProperties.Id;
             }
 
             private static Appointment __Appointment_CreateNew(EntitySet<Appointment> es)

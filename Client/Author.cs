@@ -197,7 +197,7 @@ namespace LightSwitchApplication
 
             static DetailsClass()
             {
-                var d0 = Author.DetailsClass.PropertySetProperties.Id;
+                var initializeEntry = Author.DetailsClass.PropertySetProperties.Id;
             }
 
             private static Author __Author_CreateNew(EntitySet<Author> es)

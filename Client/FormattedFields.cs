@@ -38,10 +38,10 @@ namespace LightSwitchApplication
 
         public void Export(System.IO.Stream stream)
         {
-            Func<decimal, string> format1 = x => string.Format("{0:c}", x);
-            Func<string, string> format2 = x => x.ToUpper();
+            Func<decimal, string> formatPrice = x => string.Format("{0:c}", x);
+            Func<string, string> formatTitle = x => x.ToUpper();
 
-            Func<int, string> format3 = x =>
+            Func<int, string> formatCategory = x =>
             {
                 switch (x)
                 {
@@ -56,17 +56,17 @@ namespace LightSwitchApplication
                 }
             };
 
-            Func<DateTime, string> format4 = x => string.Format("{0:d}", x);
+            Func<DateTime, string> formatPublicationDate = x => string.Format("{0:d}", x);
 
             #region Export to Excel
             List<Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping> columnMappings =
                 new List<Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping>()
                 {
-                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Book Title","Title",null,format2),
+                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Book Title","Title",null,formatTitle),
                     new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Author Name","Author"),
-                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Category","Category",null,format3),
-                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Rate","Price",null,format1),
-                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Publication Date","PublicationDate",null,format4),
+                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Category","Category",null,formatCategory),
+                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Rate","Price",null,formatPrice),
+                    new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("Publication Date","PublicationDate",null,formatPublicationDate),
                     new Syncfusion.LightSwitch.Extension.XlsIO.ColumnMapping("CoverImage","FrontCoverThumbnail")
                 };
             this.ExportToExcel(columnMappings, stream);

@@ -30,10 +30,10 @@ namespace LightSwitchApplication
         }
         private void SaveDialog_Closed(object sender, EventArgs e)
         {
-            SaveFileWindow export = sender as SaveFileWindow;
-            if (export != null && export.DocumentStream != null)
+            SaveFileWindow saveFileWindow = sender as SaveFileWindow;
+            if (saveFileWindow != null && saveFileWindow.DocumentStream != null)
             {
-                Export(export.DocumentStream);
+                Export(saveFileWindow.DocumentStream);
             }
             else
             {

@@ -100,9 +100,9 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __SpecificFieldsEntry = new ScreenDetails<SpecificFields, SpecificFields.DetailsClass>.Entry(new Action<SpecificFields, List<IDataService>>(__SpecificFields_InvokeInitializeDataWorkspace), new Func<SpecificFields, bool>(__SpecificFields_InvokeSavingEvent), new Action<SpecificFields>(__SpecificFields_InvokeSavedEvent), new Func<SpecificFields, bool>(__SpecificFields_InvokeClosingEvent), new Action<SpecificFields>(__SpecificFields_InvokeCreated), new Action<SpecificFields>(__SpecificFields_InvokeActivated), new Func<SpecificFields, Exception, bool>(__SpecificFields_InvokeSaveErrorEvent));
-                var _ = PropertySetProperties.Books;
-                var _1 = CommandSetProperties.ExportToExcel;
-                var _2 = MethodSetProperties.ExportToExcel;
+                var booksEntry = PropertySetProperties.Books;
+                var exportCommandEntry = CommandSetProperties.ExportToExcel;
+                var exportMethodEntry = MethodSetProperties.ExportToExcel;
             }
             private static void __SpecificFields_InvokeInitializeDataWorkspace(SpecificFields s, List<IDataService> saveChangesTo)
             {

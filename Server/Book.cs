@@ -258,7 +258,7 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
                 __Book_CreateNew,
                 __Book_Created,
                 __Book_AllowSaveWithErrors);
-            var Id = global::LightSwitchApplication.Book.DetailsClass.PropertySetProperties.Id;
+            var initializeEntry = global::LightSwitchApplication.Book.DetailsClass.PropertySetProperties.Id;
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

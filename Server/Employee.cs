@@ -318,7 +318,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __EmployeeEntry = new Entry(__Employee_CreateNew, __Employee_Created, __Employee_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Employee, LightSwitchApplication.Employee.DetailsClass, System.Int32>.Entry t1 = Employee.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<Employee, LightSwitchApplication.Employee.DetailsClass, System.Int32>.Entry initializeEntry = Employee.DetailsClass.PropertySetProperties.Id;
             }
 
             static private Employee __Employee_CreateNew (Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.Employee> es)
