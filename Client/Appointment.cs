@@ -49,7 +49,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace)((ObjectWithDetails<EntitySet<Appointment>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Appointment>>)(Details.EntitySet)).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 

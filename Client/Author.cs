@@ -54,7 +54,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace)((ObjectWithDetails<EntitySet<Author>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Author>>)(Details.EntitySet)).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 

@@ -43,7 +43,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<Book>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Book>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Book, Book.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         

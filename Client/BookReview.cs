@@ -41,7 +41,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (DataWorkspace)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<global::LightSwitchApplication.BookReview>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<global::LightSwitchApplication.BookReview>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.BookReview, global::LightSwitchApplication.BookReview.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -228,7 +228,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((PropertySet)base.Properties);
+                    return base.Properties;
                 }
             }
 

@@ -52,7 +52,7 @@ namespace LightSwitchApplication
         }
         public void ExportToExcel(Stream stream)
         {
-            Syncfusion.LightSwitch.Extension.XlsIO.ExcelBuilder.Export((IVisualCollection)Books, stream);
+            Syncfusion.LightSwitch.Extension.XlsIO.ExcelBuilder.Export(Books, stream);
         }
 
         [DebuggerNonUserCode]

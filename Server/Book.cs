@@ -15,7 +15,7 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.0.0.0")]
     public Book ()
             : 
-                this((Microsoft.LightSwitch.Framework.EntitySet<Book>)null) 
+                this(null) 
     {
     }
     
@@ -57,7 +57,7 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
     {
         get
         {
-            return (global::LightSwitchApplication.DataWorkspace)((global::LightSwitchApplication.Book)(this)).Details.EntitySet.Details.DataService.Details.DataWorkspace;
+            return (global::LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
         }
     }
     #endregion
@@ -1111,7 +1111,7 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
             /// </summary>
             private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.BookReview> _BookReviews_GetReferencedEntities(global::LightSwitchApplication.Book.DetailsClass d)
             {
-                return ((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<global::LightSwitchApplication.Book, global::LightSwitchApplication.Book.DetailsClass>)d).GetReferencedEntities<global::LightSwitchApplication.BookReview, global::LightSwitchApplication.BookReview.DetailsClass>(global::LightSwitchApplication.Book.DetailsClass.PropertySetProperties.BookReviews, ref d._BookReviews);
+                return d.GetReferencedEntities<global::LightSwitchApplication.BookReview, global::LightSwitchApplication.BookReview.DetailsClass>(global::LightSwitchApplication.Book.DetailsClass.PropertySetProperties.BookReviews, ref d._BookReviews);
             }
             
             /// <summary>

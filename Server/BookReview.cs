@@ -185,7 +185,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return (global::LightSwitchApplication.BookReview.DetailsClass.PropertySet)base.Properties;
+                    return base.Properties;
                 }
             }
 

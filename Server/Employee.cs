@@ -52,7 +52,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<EntitySet<Employee>, EntitySetDetails<Employee>>)this.Details.EntitySet).Details.DataService.Details.DataWorkspace);
+                return ((LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace);
             }
         }
 
