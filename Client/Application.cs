@@ -315,7 +315,7 @@ namespace LightSwitchApplication
                     LightSwitchApplication.Application.DetailsClass d,
                     global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex)
                 {
-                    return true ? null : ex;
+                    return null;
                 }
 
                 private static void _ShowFormattedFields_InvokeMethod(
@@ -344,7 +344,7 @@ namespace LightSwitchApplication
                     LightSwitchApplication.Application.DetailsClass d,
                     global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex)
                 {
-                    return true ? null : ex;
+                    return null;
                 }
 
                 private static void _ShowSimple_InvokeMethod(
@@ -373,7 +373,7 @@ namespace LightSwitchApplication
                     LightSwitchApplication.Application.DetailsClass d,
                     global::System.Collections.ObjectModel.ReadOnlyCollection<object> args, global::System.Exception ex)
                 {
-                    return true ? null : ex;
+                    return null;
                 }
 
                 private static void _ShowSpecificFields_InvokeMethod(

@@ -350,8 +350,8 @@ namespace LightSwitchApplication
                 public readonly static ScreenMethod<FormattedFields, FormattedFields.DetailsClass>.Entry ExportToExcel = new ScreenMethod<FormattedFields, FormattedFields.DetailsClass>.Entry(
                         "ExportToExcel",
                         new DetailsStub<FormattedFields.DetailsClass, ScreenMethod<FormattedFields, FormattedFields.DetailsClass>.Data>(_ExportToExcel_Stub),
-                        (d, args, ex) => true ? null : ex,
-                        (d, args) => ((FormattedFields.DetailsClass)d).Screen.ExportToExcel_Execute());
+                        (d, args, ex) => null,
+                        (d, args) => d.Screen.ExportToExcel_Execute());
                 
                 private static void _ExportToExcel_Stub(DetailsCallback<FormattedFields.DetailsClass, ScreenMethod<FormattedFields, FormattedFields.DetailsClass>.Data> c, FormattedFields.DetailsClass d, object sf)
                 {
@@ -374,16 +374,14 @@ namespace LightSwitchApplication
             }
             private static bool __FormattedFields_InvokeSavingEvent(FormattedFields s)
             {
-                var result = false;   
-                return result;
+                return false;
             }
             private static void __FormattedFields_InvokeSavedEvent(FormattedFields s)
             {               
             }
             private static bool __FormattedFields_InvokeClosingEvent(FormattedFields s)
             {
-                var result = false;   
-                return result;
+                return false;
             }
             private static void __FormattedFields_InvokeCreated(FormattedFields s)
             {               
@@ -393,8 +391,7 @@ namespace LightSwitchApplication
             }       
             private static bool __FormattedFields_InvokeSaveErrorEvent(FormattedFields s, global::System.Exception ex)
             {
-                var result = false;
-                return result;
+                return false;
             }
             #endregion
         }

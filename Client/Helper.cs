@@ -29,22 +29,20 @@ namespace LightSwitchApplication
         public static void ShowSaveDialog(EventHandler eventHandler)
         {
             Stream stream = null;
-            const string filter = ExcelWorksheets;
             Dispatchers.Main.Invoke(() =>
             {
                 if (AutomationFactory.IsAvailable)
                 {
                     SaveFileDialog dialog = new SaveFileDialog();
-                    dialog.Filter = filter;
-                    bool? result = dialog.ShowDialog();
-                    if (result != null && result.Value == true)
+                    dialog.Filter = ExcelWorksheets;
+                    if (dialog.ShowDialog() == true)
                         stream = dialog.OpenFile();
                     eventHandler.Invoke(stream, new EventArgs());
                 }
                 else
                 {
                     SaveFileWindow saveFileWindow = new SaveFileWindow();
-                    saveFileWindow.Filter = filter;
+                    saveFileWindow.Filter = ExcelWorksheets;
                     saveFileWindow.Closed += eventHandler;
                     saveFileWindow.Show();
                 }

@@ -14,7 +14,7 @@ namespace LightSwitchApplication
         public SaveFileWindow()
         {
             InitializeComponent();
-            this.filter = "Excel Worksheets (*.xlsx)|*.xlsx";
+            this.filter = Helper.ExcelWorksheets;
         }
 
         public Stream DocumentStream
@@ -42,8 +42,7 @@ namespace LightSwitchApplication
             {
                 this.FileTextBox.Text = saveFileDialog.SafeFileName;
                 this.FileTextBox.IsReadOnly = true;
-                Stream myStream = saveFileDialog.OpenFile();
-                this.documentStream = myStream;
+                this.documentStream = saveFileDialog.OpenFile();
             }
         }
     }

@@ -109,16 +109,14 @@ namespace LightSwitchApplication
             }
             private static bool __SpecificFields_InvokeSavingEvent(SpecificFields s)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
             private static void __SpecificFields_InvokeSavedEvent(SpecificFields s)
             {
             }
             private static bool __SpecificFields_InvokeClosingEvent(SpecificFields s)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
             private static void __SpecificFields_InvokeCreated(SpecificFields s)
             {
@@ -128,8 +126,7 @@ namespace LightSwitchApplication
             }
             private static bool __SpecificFields_InvokeSaveErrorEvent(SpecificFields s, Exception ex)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
             public DetailsClass()
             {
@@ -310,7 +307,7 @@ namespace LightSwitchApplication
                 }
                 private static Exception _ExportToExcel_CanInvoke(SpecificFields.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, Exception ex)
                 {
-                    return (true ? null : ex);
+                    return null;
                 }
                 private static void _ExportToExcel_InvokeMethod(SpecificFields.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
