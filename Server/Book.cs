@@ -243,7 +243,6 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
         }
     }
     #endregion
-    // EditorBrowsable State Field 'Never' stamped by CodeGen
     /// <summary>
     /// Details class for Book.
     /// </summary>
@@ -356,7 +355,6 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
             }
         }
         #endregion
-        // EditorBrowsable State Field 'Never' stamped by CodeGen
         /// <summary>
         /// The properties for Book.
         /// </summary>
@@ -482,7 +480,6 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
                 }
             }
         }
-        // EditorBrowsable State Field 'Never' stamped by CodeGen
         /// <summary>
         /// The property declarations for Book.
         /// </summary>
@@ -1123,7 +1120,6 @@ public sealed class Book : Microsoft.LightSwitch.Framework.Base.EntityObject<glo
             }
             #endregion
         }
-        // EditorBrowsable State Field 'Never' stamped by CodeGen
         /// <summary>
         /// The implementation for Book.
         /// </summary>
